@@ -1,0 +1,8 @@
+namespace BrineLia.Auth
+{
+    /// <summary>
+    /// Password change needs the current password alongside the new one.
+    /// </summary>
+    public record ResetPasswordDto(string OldPassword,string NewPassword);
+
+}
