@@ -1,4 +1,4 @@
-using GartazaCard_SharedKernal.Enum;
+using ObroVo_SharedKernal.Enum;
 
 using Microsoft.AspNetCore.Http;
 

@@ -1,4 +1,4 @@
-using LankeyCard_SharedKernal.Enum;
+using ObroVo_SharedKernal.Enum;
 
 namespace BrineLia.Users
 {

@@ -11,9 +11,9 @@ public class LogInDto
     public TokenDto Token { get; set; }
     public UserType UserType { get; set; }
 
-    public UserLogInDto User { get; set; }
+    public UserDto User { get; set; }
 
-    public CompanyLogInDto Company { get; set; }
+    public CompanyInfoDto Company { get; set; }
 
 
     public AccountStatus AccountStatus { get; set; }

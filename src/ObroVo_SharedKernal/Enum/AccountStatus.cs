@@ -1,0 +1,9 @@
+namespace ObroVo_SharedKernal.Enum
+{
+    public enum AccountStatus
+    {
+        Pending,
+        Accepted,
+        Rejected
+    }
+}

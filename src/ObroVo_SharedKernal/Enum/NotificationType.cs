@@ -1,0 +1,10 @@
+namespace ObroVo_SharedKernal.Enum
+{
+    public enum NotificationType
+    {
+        UserRegister,
+        UserLogin,
+        NewOrder,
+        NewProduct
+    }
+}

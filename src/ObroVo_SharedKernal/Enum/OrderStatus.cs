@@ -1,0 +1,9 @@
+namespace ObroVo_SharedKernal.Enum
+{
+    public enum OrderStatus
+    {
+        Pending,
+        Accepted,
+        Rejected
+    }
+}

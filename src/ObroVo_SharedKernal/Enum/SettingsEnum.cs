@@ -1,0 +1,8 @@
+namespace ObroVo_SharedKernal.Enum
+{
+    public enum SettingsEnum
+    {
+        AboutUs,
+        Banners
+    }
+}

@@ -1,0 +1,7 @@
+namespace BrineLia.Plan;
+
+public class PlanDto
+{
+    public Guid Id { get; set; }
+    public string Name { get; set; }
+}
