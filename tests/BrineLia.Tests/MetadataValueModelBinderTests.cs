@@ -16,6 +16,7 @@ public class MetadataValueModelBinderTests
         {
             ModelMetadata = new EmptyModelMetadataProvider().GetMetadataForType(typeof(List<AddOrderFormDto>)),
             ModelName = "orders",
+            ModelState = new ModelStateDictionary(),
             ValueProvider = new FormValueProvider(BindingSource.Form, new FormCollection(form), CultureInfo.InvariantCulture),
         };
         new MetadataValueModelBinder().BindModelAsync(context).GetAwaiter().GetResult();
@@ -43,5 +44,15 @@ public class MetadataValueModelBinderTests
         var context = Bind(new() { ["other"] = "[]" });
 
         Assert.False(context.Result.IsModelSet);
+    }
+
+    [Fact]
+    public void MalformedJsonBecomesModelError()
+    {
+        var context = Bind(new() { ["orders"] = "{bad" });
+
+        Assert.False(context.Result.IsModelSet);
+        Assert.False(context.ModelState.IsValid);
+        Assert.NotEmpty(context.ModelState["orders"]!.Errors);
     }
 }

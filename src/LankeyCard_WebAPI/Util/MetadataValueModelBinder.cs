@@ -33,8 +33,17 @@ namespace LankeyCard_WebAPI.Util
                 PropertyNameCaseInsensitive = true,
             };
 
-            var modelValue = JsonSerializer.Deserialize(result.FirstValue, bindingContext.ModelType, deserializeOptions);
-            bindingContext.Result = ModelBindingResult.Success(modelValue);
+            // Malformed or empty JSON is a model error, not a server error.
+            try
+            {
+                var modelValue = JsonSerializer.Deserialize(result.FirstValue, bindingContext.ModelType, deserializeOptions);
+                bindingContext.Result = ModelBindingResult.Success(modelValue);
+            }
+            catch (JsonException exception)
+            {
+                bindingContext.ModelState.TryAddModelError(bindingContext.ModelName, exception.Message);
+                bindingContext.Result = ModelBindingResult.Failed();
+            }
 
             return Task.CompletedTask;
         }
